@@ -26,7 +26,7 @@ internal static class ThisAssembly
     internal const string AssemblyInformationalVersion = "19.1.5+48e2b3291c";
 
     /// <summary>
-    /// The value of the <see cref="AssemblyTitle" /> applied to this assembly.
+    /// The value of the <see cref="AssemblyTitleAttribute" /> applied to this assembly.
     /// </summary>
     internal const string AssemblyTitle = "System.IO.Abstractions.TestingHelpers";
 
